@@ -44,9 +44,9 @@ namespace UART_tester
                 MenuStrip menuStrip = (MenuStrip)control;
                 if (menuStrip.Items.Count > 0)
                 {
-                    foreach (ToolStripMenuItem item in menuStrip.Items)
+                    foreach (ToolStripItem item in menuStrip.Items)
                     {
-                        AppLang(item, resources);
+                        AppLang(item as ToolStripMenuItem, resources);
                     }
                 }
             }
@@ -74,9 +74,9 @@ namespace UART_tester
                 ToolStripMenuItem menuItem = item;
                 if (menuItem.DropDownItems.Count > 0)
                 {
-                    foreach (ToolStripMenuItem subItem in menuItem.DropDownItems)
+                    foreach (ToolStripItem subItem in menuItem.DropDownItems)
                     {
-                        AppLang(subItem, resources);
+                        AppLang(subItem as ToolStripMenuItem, resources);
                     }
                 }
             }

@@ -1,5 +1,6 @@
 using System.Globalization;
 using System.Threading;
+using System.Windows.Forms;
 using Xunit;
 
 namespace UART_tester
@@ -13,6 +14,8 @@ namespace UART_tester
         public void SetLangTranslatesFormControlsAndMenusAndBack()
         {
             ExampleForm form = new ExampleForm();
+            form.menuStrip1.Items.Insert(0, new ToolStripSeparator());
+            form.fileToolStripMenuItem.DropDownItems.Insert(0, new ToolStripSeparator());
             SetLanguage.SetLang("zh-CN", form, typeof(ExampleForm));
             Assert.Equal(new string[] { "串口测试", "端口", "文件", "打开" }, Texts(form));
             SetLanguage.SetLang("en", form, typeof(ExampleForm));
