@@ -71,10 +71,9 @@ namespace UART_tester
             if (null != item)
             {
                 resources.ApplyResources(item, item.Name);
-                ToolStripMenuItem menuItem = item;
-                if (menuItem.DropDownItems.Count > 0)
+                if (item.DropDownItems.Count > 0)
                 {
-                    foreach (ToolStripItem subItem in menuItem.DropDownItems)
+                    foreach (ToolStripItem subItem in item.DropDownItems)
                     {
                         AppLang(subItem as ToolStripMenuItem, resources);
                     }
